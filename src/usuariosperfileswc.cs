@@ -92,6 +92,8 @@ namespace GeneXus.Programs
                      }
                   }
                }
+               // The row hands its line class on to the grid's data for the client.
+               GridRow.Class = subGrid_Linesclass;
                // Raw <tr>/<td> markup is written only when the container is wrapped. Otherwise
                // each column exists only through AddColumnProperties, so every column call below
                // is needed in both modes.
