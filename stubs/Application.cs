@@ -10,7 +10,7 @@ namespace GeneXus.Application
 {
 	public interface IGxContext
 	{
-        bool IsAjaxRequest { get; set; }
+        bool IsAjaxRequest { get; }
         HttpAjaxContext httpAjaxContext { get; }
         LocalUtil localUtil { get; }
         string SiteKey { get; }
