@@ -65,9 +65,10 @@ namespace GeneXus.Application
         public string PathToRelativeUrl( string path )
         {
             string root = physicalPath.TrimEnd( Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar ;
-            if ( ! String.IsNullOrEmpty( path) && Path.IsPathRooted( path) && Path.GetFullPath( path).StartsWith( root, StringComparison.Ordinal) )
+            string fullPath = Path.IsPathRooted( path) ? Path.GetFullPath( path) : "" ;
+            if ( fullPath.StartsWith( root, StringComparison.Ordinal) )
             {
-               path = Path.GetFullPath( path).Substring( root.Length) ;
+               path = fullPath.Substring( root.Length) ;
             }
             return path.Replace( '\\', '/') ;
         }
