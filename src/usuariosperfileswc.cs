@@ -31,7 +31,7 @@ namespace GeneXus.Programs
             // still fits the page. With 10 records per page, indexes 1 to 10 render and index 11
             // is skipped. Nothing below runs for a skipped row, so no row object, cells or hashes
             // are produced.
-            if ( ( subGrid_Rows * 1 == 0 ) || ( nGXsfl_20_idx <= subGrid_Recordsperpage( ) ) )
+            if ( ( subGrid_Rows == 0 ) || ( nGXsfl_20_idx <= subGrid_Recordsperpage( ) ) )
             {
                // A fresh row object is created for each rendered row. Reusing one would mix cells
                // from consecutive rows.
@@ -67,7 +67,7 @@ namespace GeneXus.Programs
                   {
                      subGrid_Linesclass = subGrid_Class+"Odd";
                   }
-                  subGrid_Backcolor = (int)(0x0);
+                  subGrid_Backcolor = 0;
                }
                else if ( subGrid_Backcolorstyle == 3 )
                {
@@ -75,9 +75,9 @@ namespace GeneXus.Programs
                   // The style-3 parity uses the 1-based index. Index 1 gives (1-1)%2 = 0 and the
                   // "Odd" class, and index 2 gives "Even". Both branches set the same back colour,
                   // so only the line class differs between rows.
-                  if ( (((int)((nGXsfl_20_idx-1) % (2))) == 0) )
+                  if ( (nGXsfl_20_idx-1) % 2 == 0 )
                   {
-                     subGrid_Backcolor = (int)(0x0);
+                     subGrid_Backcolor = 0;
                      if ( StringUtil.StrCmp(subGrid_Class, "") != 0 )
                      {
                         subGrid_Linesclass = subGrid_Class+"Odd";
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
                   }
                   else
                   {
-                     subGrid_Backcolor = (int)(0x0);
+                     subGrid_Backcolor = 0;
                      if ( StringUtil.StrCmp(subGrid_Class, "") != 0 )
                      {
                         subGrid_Linesclass = subGrid_Class+"Even";
@@ -150,7 +150,7 @@ namespace GeneXus.Programs
                // derived from Filetype, and it falls back to the photo value itself only when
                // Filetype is blank. With an empty photo, the value and URL passed here are empty
                // strings.
-               GridRow.AddColumnProperties("blob", 2, isAjaxCallMode( ), new Object[] {edtPerfiles_Foto_Internalname,StringUtil.RTrim( A31Perfiles_Foto),context.PathToRelativeUrl( A31Perfiles_Foto),((String.IsNullOrEmpty(StringUtil.RTrim( edtPerfiles_Foto_Contenttype))) ? context.GetContentType( ((String.IsNullOrEmpty(StringUtil.RTrim( edtPerfiles_Foto_Filetype))) ? A31Perfiles_Foto : edtPerfiles_Foto_Filetype)) : edtPerfiles_Foto_Contenttype),(bool)false,"",edtPerfiles_Foto_Parameters,(short)0,(short)0,(short)-1,"","",(short)0,(short)-1,(short)0,"px",(short)60,"px",(short)0,(short)0,(short)0,edtPerfiles_Foto_Jsonclick,"'"+sPrefix+"',false,''",StyleString,ClassString,"WWColumn WWOptionalColumn","","","",""});
+               GridRow.AddColumnProperties("blob", 2, isAjaxCallMode( ), new Object[] {edtPerfiles_Foto_Internalname,StringUtil.RTrim( A31Perfiles_Foto),context.PathToRelativeUrl( A31Perfiles_Foto),((String.IsNullOrEmpty(StringUtil.RTrim( edtPerfiles_Foto_Contenttype))) ? context.GetContentType( ((String.IsNullOrEmpty(StringUtil.RTrim( edtPerfiles_Foto_Filetype))) ? A31Perfiles_Foto : edtPerfiles_Foto_Filetype)) : edtPerfiles_Foto_Contenttype),false,"",edtPerfiles_Foto_Parameters,(short)0,(short)0,(short)-1,"","",(short)0,(short)-1,(short)0,"px",(short)60,"px",(short)0,(short)0,(short)0,edtPerfiles_Foto_Jsonclick,"'"+sPrefix+"',false,''",StyleString,ClassString,"WWColumn WWOptionalColumn","","","",""});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -164,7 +164,7 @@ namespace GeneXus.Programs
                ROClassString = "Attribute";
                // Text columns pass the same attribute as both the value and the formatted value,
                // because these columns use no picture.
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUNombreUsuario_Internalname,A32UNombreUsuario,A32UNombreUsuario,"","'"+sPrefix+"',false,''","","","","",edtUNombreUsuario_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2048,(short)0,(short)0,(short)20,(short)1,(short)0,(short)-1,(bool)true,"","left",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUNombreUsuario_Internalname,A32UNombreUsuario,A32UNombreUsuario,"","'"+sPrefix+"',false,''","","","","",edtUNombreUsuario_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2048,(short)0,(short)0,(short)20,(short)1,(short)0,(short)-1,true,"","left",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -173,7 +173,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtPerfiles_Nombre_Internalname,A33Perfiles_Nombre,A33Perfiles_Nombre,"","'"+sPrefix+"',false,''","","","","",edtPerfiles_Nombre_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2048,(short)0,(short)0,(short)20,(short)1,(short)0,(short)-1,(bool)true,"","left",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtPerfiles_Nombre_Internalname,A33Perfiles_Nombre,A33Perfiles_Nombre,"","'"+sPrefix+"',false,''","","","","",edtPerfiles_Nombre_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2048,(short)0,(short)0,(short)20,(short)1,(short)0,(short)-1,true,"","left",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -182,7 +182,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUApellido_Internalname,A34UApellido,A34UApellido,"","'"+sPrefix+"',false,''","","","","",edtUApellido_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2048,(short)0,(short)0,(short)20,(short)1,(short)0,(short)-1,(bool)true,"","left",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUApellido_Internalname,A34UApellido,A34UApellido,"","'"+sPrefix+"',false,''","","","","",edtUApellido_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2048,(short)0,(short)0,(short)20,(short)1,(short)0,(short)-1,true,"","left",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -194,7 +194,7 @@ namespace GeneXus.Programs
                // Single-digit columns pass the value as text with no decimals and show it through
                // the "9" picture. This column is the only value column here with a link. It uses
                // the description class and a column class without the optional marker.
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroAutomatico_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A35UFiltroAutomatico), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A35UFiltroAutomatico), "9"),"","'"+sPrefix+"',false,''",edtUFiltroAutomatico_Link,"","","",edtUFiltroAutomatico_Jsonclick,(short)0,"DescriptionAttribute","",ROClassString,"WWColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroAutomatico_Internalname,StringUtil.LTrim( StringUtil.NToC( A35UFiltroAutomatico, 1, 0, ",", "")),context.localUtil.Format( A35UFiltroAutomatico, "9"),"","'"+sPrefix+"',false,''",edtUFiltroAutomatico_Link,"","","",edtUFiltroAutomatico_Jsonclick,(short)0,"DescriptionAttribute","",ROClassString,"WWColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -203,7 +203,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPrecio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A36UFiltroPrecio), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A36UFiltroPrecio), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPrecio_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPrecio_Internalname,StringUtil.LTrim( StringUtil.NToC( A36UFiltroPrecio, 1, 0, ",", "")),context.localUtil.Format( A36UFiltroPrecio, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPrecio_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -215,7 +215,7 @@ namespace GeneXus.Programs
                // The Min, Max and Id columns allow 9 digits and use the "ZZZZZZZZ9" picture, which
                // blanks leading zeros. For example, 42 is shown right-aligned with no zero
                // padding, and the raw value is left-trimmed.
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPrecioMin_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A37UFiltroPrecioMin), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A37UFiltroPrecioMin), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPrecioMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPrecioMin_Internalname,StringUtil.LTrim( StringUtil.NToC( A37UFiltroPrecioMin, 9, 0, ",", "")),context.localUtil.Format( A37UFiltroPrecioMin, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPrecioMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -224,7 +224,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPrecioMax_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A38UFiltroPrecioMax), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A38UFiltroPrecioMax), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPrecioMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPrecioMax_Internalname,StringUtil.LTrim( StringUtil.NToC( A38UFiltroPrecioMax, 9, 0, ",", "")),context.localUtil.Format( A38UFiltroPrecioMax, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPrecioMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -233,7 +233,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroVegetariano_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A39UFiltroVegetariano), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A39UFiltroVegetariano), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroVegetariano_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroVegetariano_Internalname,StringUtil.LTrim( StringUtil.NToC( A39UFiltroVegetariano, 1, 0, ",", "")),context.localUtil.Format( A39UFiltroVegetariano, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroVegetariano_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -242,7 +242,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroVegano_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A40UFiltroVegano), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A40UFiltroVegano), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroVegano_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroVegano_Internalname,StringUtil.LTrim( StringUtil.NToC( A40UFiltroVegano, 1, 0, ",", "")),context.localUtil.Format( A40UFiltroVegano, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroVegano_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -251,7 +251,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDiabetico_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A41UFiltroDiabetico), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A41UFiltroDiabetico), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDiabetico_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDiabetico_Internalname,StringUtil.LTrim( StringUtil.NToC( A41UFiltroDiabetico, 1, 0, ",", "")),context.localUtil.Format( A41UFiltroDiabetico, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDiabetico_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -260,7 +260,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCeliaco_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A42UFiltroCeliaco), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A42UFiltroCeliaco), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCeliaco_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCeliaco_Internalname,StringUtil.LTrim( StringUtil.NToC( A42UFiltroCeliaco, 1, 0, ",", "")),context.localUtil.Format( A42UFiltroCeliaco, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCeliaco_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -269,7 +269,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCalorias_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A43UFiltroCalorias), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A43UFiltroCalorias), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCalorias_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCalorias_Internalname,StringUtil.LTrim( StringUtil.NToC( A43UFiltroCalorias, 1, 0, ",", "")),context.localUtil.Format( A43UFiltroCalorias, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCalorias_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -278,7 +278,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCaloriasMin_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A44UFiltroCaloriasMin), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A44UFiltroCaloriasMin), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCaloriasMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCaloriasMin_Internalname,StringUtil.LTrim( StringUtil.NToC( A44UFiltroCaloriasMin, 9, 0, ",", "")),context.localUtil.Format( A44UFiltroCaloriasMin, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCaloriasMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -287,7 +287,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCaloriasMax_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A45UFiltroCaloriasMax), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A45UFiltroCaloriasMax), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCaloriasMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCaloriasMax_Internalname,StringUtil.LTrim( StringUtil.NToC( A45UFiltroCaloriasMax, 9, 0, ",", "")),context.localUtil.Format( A45UFiltroCaloriasMax, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCaloriasMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -296,7 +296,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroMomentoDia_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A46UFiltroMomentoDia), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A46UFiltroMomentoDia), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroMomentoDia_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroMomentoDia_Internalname,StringUtil.LTrim( StringUtil.NToC( A46UFiltroMomentoDia, 1, 0, ",", "")),context.localUtil.Format( A46UFiltroMomentoDia, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroMomentoDia_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -305,7 +305,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroMomentoDiaId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A47UFiltroMomentoDiaId), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A47UFiltroMomentoDiaId), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroMomentoDiaId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroMomentoDiaId_Internalname,StringUtil.LTrim( StringUtil.NToC( A47UFiltroMomentoDiaId, 9, 0, ",", "")),context.localUtil.Format( A47UFiltroMomentoDiaId, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroMomentoDiaId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -314,7 +314,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPuntuacion_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A48UFiltroPuntuacion), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A48UFiltroPuntuacion), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPuntuacion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPuntuacion_Internalname,StringUtil.LTrim( StringUtil.NToC( A48UFiltroPuntuacion, 1, 0, ",", "")),context.localUtil.Format( A48UFiltroPuntuacion, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPuntuacion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -323,7 +323,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPuntuacionMin_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A49UFiltroPuntuacionMin), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A49UFiltroPuntuacionMin), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPuntuacionMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPuntuacionMin_Internalname,StringUtil.LTrim( StringUtil.NToC( A49UFiltroPuntuacionMin, 9, 0, ",", "")),context.localUtil.Format( A49UFiltroPuntuacionMin, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPuntuacionMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -332,7 +332,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPuntuacionMax_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A50UFiltroPuntuacionMax), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A50UFiltroPuntuacionMax), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPuntuacionMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroPuntuacionMax_Internalname,StringUtil.LTrim( StringUtil.NToC( A50UFiltroPuntuacionMax, 9, 0, ",", "")),context.localUtil.Format( A50UFiltroPuntuacionMax, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroPuntuacionMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -341,7 +341,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroEstacion_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A51UFiltroEstacion), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A51UFiltroEstacion), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroEstacion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroEstacion_Internalname,StringUtil.LTrim( StringUtil.NToC( A51UFiltroEstacion, 1, 0, ",", "")),context.localUtil.Format( A51UFiltroEstacion, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroEstacion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -350,7 +350,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroEstacionId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A52UFiltroEstacionId), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A52UFiltroEstacionId), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroEstacionId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroEstacionId_Internalname,StringUtil.LTrim( StringUtil.NToC( A52UFiltroEstacionId, 9, 0, ",", "")),context.localUtil.Format( A52UFiltroEstacionId, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroEstacionId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -359,7 +359,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDificultad_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A53UFiltroDificultad), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A53UFiltroDificultad), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDificultad_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDificultad_Internalname,StringUtil.LTrim( StringUtil.NToC( A53UFiltroDificultad, 1, 0, ",", "")),context.localUtil.Format( A53UFiltroDificultad, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDificultad_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -368,7 +368,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDificultadMin_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A54UFiltroDificultadMin), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A54UFiltroDificultadMin), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDificultadMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDificultadMin_Internalname,StringUtil.LTrim( StringUtil.NToC( A54UFiltroDificultadMin, 9, 0, ",", "")),context.localUtil.Format( A54UFiltroDificultadMin, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDificultadMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -377,7 +377,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDificultadMax_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A55UFiltroDificultadMax), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A55UFiltroDificultadMax), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDificultadMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroDificultadMax_Internalname,StringUtil.LTrim( StringUtil.NToC( A55UFiltroDificultadMax, 9, 0, ",", "")),context.localUtil.Format( A55UFiltroDificultadMax, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroDificultadMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -386,7 +386,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCantPlatos_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A56UFiltroCantPlatos), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A56UFiltroCantPlatos), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCantPlatos_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCantPlatos_Internalname,StringUtil.LTrim( StringUtil.NToC( A56UFiltroCantPlatos, 1, 0, ",", "")),context.localUtil.Format( A56UFiltroCantPlatos, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCantPlatos_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -395,7 +395,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCantPlatosMin_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A57UFiltroCantPlatosMin), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A57UFiltroCantPlatosMin), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCantPlatosMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCantPlatosMin_Internalname,StringUtil.LTrim( StringUtil.NToC( A57UFiltroCantPlatosMin, 9, 0, ",", "")),context.localUtil.Format( A57UFiltroCantPlatosMin, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCantPlatosMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -404,7 +404,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCantPlatosMax_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A58UFiltroCantPlatosMax), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A58UFiltroCantPlatosMax), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCantPlatosMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroCantPlatosMax_Internalname,StringUtil.LTrim( StringUtil.NToC( A58UFiltroCantPlatosMax, 9, 0, ",", "")),context.localUtil.Format( A58UFiltroCantPlatosMax, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroCantPlatosMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -413,7 +413,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroTiempoPreparacion_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A59UFiltroTiempoPreparacion), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A59UFiltroTiempoPreparacion), "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroTiempoPreparacion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroTiempoPreparacion_Internalname,StringUtil.LTrim( StringUtil.NToC( A59UFiltroTiempoPreparacion, 1, 0, ",", "")),context.localUtil.Format( A59UFiltroTiempoPreparacion, "9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroTiempoPreparacion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -422,7 +422,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroTiempoPreparacionMin_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A60UFiltroTiempoPreparacionMin), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A60UFiltroTiempoPreparacionMin), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroTiempoPreparacionMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroTiempoPreparacionMin_Internalname,StringUtil.LTrim( StringUtil.NToC( A60UFiltroTiempoPreparacionMin, 9, 0, ",", "")),context.localUtil.Format( A60UFiltroTiempoPreparacionMin, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroTiempoPreparacionMin_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -431,7 +431,7 @@ namespace GeneXus.Programs
                {
                }
                ROClassString = "Attribute";
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroTiempoPreparacionMax_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A61UFiltroTiempoPreparacionMax), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A61UFiltroTiempoPreparacionMax), "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroTiempoPreparacionMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtUFiltroTiempoPreparacionMax_Internalname,StringUtil.LTrim( StringUtil.NToC( A61UFiltroTiempoPreparacionMax, 9, 0, ",", "")),context.localUtil.Format( A61UFiltroTiempoPreparacionMax, "ZZZZZZZZ9"),"","'"+sPrefix+"',false,''","","","","",edtUFiltroTiempoPreparacionMax_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn WWOptionalColumn","",(short)-1,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)0,true,"","right",false});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -443,7 +443,7 @@ namespace GeneXus.Programs
                // The update and delete actions are the only columns here whose enabled state comes
                // from a variable (edtav*_Enabled) rather than a constant. Their text comes from
                // AV11Update and AV12Delete, right-trimmed.
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavUpdate_Internalname,StringUtil.RTrim( AV11Update),"","","'"+sPrefix+"',false,''",edtavUpdate_Link,"","","",edtavUpdate_Jsonclick,(short)0,"TextActionAttribute","",ROClassString,"WWTextActionColumn","",(short)-1,edtavUpdate_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)20,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavUpdate_Internalname,StringUtil.RTrim( AV11Update),"","","'"+sPrefix+"',false,''",edtavUpdate_Link,"","","",edtavUpdate_Jsonclick,(short)0,"TextActionAttribute","",ROClassString,"WWTextActionColumn","",(short)-1,edtavUpdate_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)20,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)-1,true,"","left",true});
                if ( GridContainer.GetWrapped() == 1 )
                {
                   context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -453,7 +453,7 @@ namespace GeneXus.Programs
                }
                ROClassString = "TextActionAttribute";
                // The delete action mirrors the update column, with its own link and enabled flag.
-               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavDelete_Internalname,StringUtil.RTrim( AV12Delete),"","","'"+sPrefix+"',false,''",edtavDelete_Link,"","","",edtavDelete_Jsonclick,(short)0,"TextActionAttribute","",ROClassString,"WWTextActionColumn","",(short)-1,edtavDelete_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)20,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true});
+               GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavDelete_Internalname,StringUtil.RTrim( AV12Delete),"","","'"+sPrefix+"',false,''",edtavDelete_Link,"","","",edtavDelete_Jsonclick,(short)0,"TextActionAttribute","",ROClassString,"WWTextActionColumn","",(short)-1,edtavDelete_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)20,(short)0,(short)0,(short)20,(short)1,(short)-1,(short)-1,true,"","left",true});
                // This runs after every column of the row has been registered and before the row is
                // added to the container. It must stay between the last AddColumnProperties call
                // and AddRow.
@@ -467,7 +467,7 @@ namespace GeneXus.Programs
                // The string form is the index left-padded with zeros to 4 characters, so index 7
                // becomes "0007". It is rebuilt right after the numeric index changes so the two
                // never disagree.
-               sGXsfl_20_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_20_idx), 4, 0), 4, "0");
+               sGXsfl_20_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_20_idx, 4, 0), 4, "0");
                // This is repeated after the index has advanced. Between rows, anything these row
                // properties set therefore matches the new index rather than the row just sent.
                SubsflControlProps_202( ) ;

@@ -108,7 +108,7 @@ namespace GeneXus.Programs
         /// </summary>
         protected void send_integrity_lvl_hashes1D2( )
         {
-            context.httpAjaxContext.ajax_rsp_assign_hidden(sPrefix+"gxhash_UFILTROAUTOMATICO_"+sGXsfl_20_idx, GetSecureSignedToken( sPrefix+sGXsfl_20_idx, context.localUtil.Format( (decimal)(A35UFiltroAutomatico), "9"), context));
+            context.httpAjaxContext.ajax_rsp_assign_hidden(sPrefix+"gxhash_UFILTROAUTOMATICO_"+sGXsfl_20_idx, GetSecureSignedToken( sPrefix+sGXsfl_20_idx, context.localUtil.Format( A35UFiltroAutomatico, "9"), context));
         }
 
         protected int subGrid_Recordsperpage( )
